@@ -1,0 +1,12 @@
+namespace RandomVideos
+{
+	/// <summary>
+	/// Holds no state or behaviour; constructing it does nothing.
+	/// </summary>
+	public class HowManyDialog
+	{
+		public HowManyDialog()
+		{
+		}
+	}
+}

@@ -12,7 +12,7 @@ namespace RandomVideos.MyRandomVideo
 
         public FileList()
         {
-            this.items = new string[1];
+            this.items = new string[0];
             this.length = 0;
         }
 

@@ -11,7 +11,7 @@ namespace RandomVideos.MyRandomVideo
         private int length;
         public FolderList()
         {
-            this.items = new string[1];
+            this.items = new string[0];
             this.length = 0;
 
         }

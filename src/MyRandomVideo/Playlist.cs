@@ -21,6 +21,8 @@ namespace RandomVideos.MyRandomVideo
         {
             this.filename = "";
             this.folders = new FolderList();
+            this.includeExp = "";
+            this.excludeExp = "";
             // New sets default to Music until the type line sets them.
             this.listType = PlaylistType.Music;
         }
@@ -29,6 +31,8 @@ namespace RandomVideos.MyRandomVideo
         {
             this.filename = fileName;
             this.folders = new FolderList();
+            this.includeExp = "";
+            this.excludeExp = "";
             this.listType = PlaylistType.Music;
         }
     }

@@ -156,6 +156,13 @@ namespace RandomVideos.MyRandomVideo
 
 
         }
+        protected override void OnClicked(int controlId, GUIControl control, MediaPortal.GUI.Library.Action.ActionType actionType)
+        {
+            if (controlId == 50)
+                startPlaylist((Playlist)plHash[GUIControl.GetSelectedListItem(GetID, 50).Label]);
+            base.OnClicked(controlId, control, actionType);
+        }
+
         private int min(int a, int b)
         {
             if (a < b)

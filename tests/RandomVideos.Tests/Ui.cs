@@ -34,6 +34,12 @@ namespace RandomVideos.Tests
             Find<Button>(form, name).PerformClick();
         }
 
+        /// <summary>Clicks the button that shows this text, as on a message box.</summary>
+        public static void ClickText(Form form, string text)
+        {
+            form.Controls.OfType<Button>().Single(button => button.Text == text).PerformClick();
+        }
+
         /// <summary>Clicks the menu entry File, then the given path of entries.</summary>
         public static void ClickMenu(Form form, params string[] path)
         {

@@ -50,10 +50,9 @@ namespace MediaPortal.Dialogs
             Console.WriteLine(heading);
             Console.WriteLine(string.Join(" ", entries));
             string answer = Console.ReadLine();
-            SelectedId = answer == null ? -1 : entries.IndexOf(answer.Trim()) + 1;
-            if (SelectedId == 0)
-                SelectedId = -1;
-            SelectedLabelText = SelectedId == -1 ? "" : entries[SelectedId - 1];
+            int place = answer == null ? -1 : entries.IndexOf(answer.Trim());
+            SelectedId = place == -1 ? -1 : place + 1;
+            SelectedLabelText = place == -1 ? "" : entries[place];
         }
     }
 }

@@ -70,22 +70,25 @@ namespace RandomVideos.Tests
             timer.Tick += (sender, e) =>
             {
                 Form top = Application.OpenForms.Count == 0 ? null : Application.OpenForms[Application.OpenForms.Count - 1];
-                if (top == null || (top == last || queue.Count == 0) && ++idle < 100)
+                if (top == null)
                     return;
-                idle = 0;
-                if (top == last || queue.Count == 0)
+                if (top != last && queue.Count > 0)
+                {
+                    idle = 0;
+                    last = top;
+                    Action<Form> step = queue.Dequeue();
+                    // Posted, so that a dialog the step opens runs its own loop while this timer ticks on.
+                    top.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        try { step(top); }
+                        catch (Exception ex) { error = ex; CloseAll(); }
+                    }));
+                }
+                else if (++idle == 100)
                 {
                     error = error ?? new Exception("No step for the form '" + top.Text + "'");
                     CloseAll();
-                    return;
                 }
-                last = top;
-                Action<Form> step = queue.Dequeue();
-                top.BeginInvoke((MethodInvoker)(() =>
-                {
-                    try { step(top); }
-                    catch (Exception ex) { error = ex; CloseAll(); }
-                }));
             };
             timer.Start();
             try { open(); }

@@ -16,10 +16,6 @@ namespace MediaPortal.GUI.Library
 
         private readonly Dictionary<int, GUIControl> controls = new Dictionary<int, GUIControl>();
 
-        public GUIWindow()
-        {
-        }
-
         public virtual int GetID { get; set; }
 
         public virtual bool Init()
@@ -78,7 +74,7 @@ namespace MediaPortal.GUI.Library
         public static GUIListItem GetSelectedListItem(int windowId, int controlId)
         {
             GUIControl control = GUIWindowManager.GetWindow(windowId).GetControl(controlId);
-            return control.SelectedListItemIndex < 0 ? null : control.ListItems[control.SelectedListItemIndex];
+            return control.ListItems[control.SelectedListItemIndex];
         }
     }
 
@@ -102,7 +98,7 @@ namespace MediaPortal.GUI.Library
     {
         public enum ActionType
         {
-            ACTION_SELECT_ITEM = 7
+            ACTION_SELECT_ITEM
         }
     }
 

@@ -63,54 +63,60 @@ namespace RandomVideos
 			string input = "";
 			int c = 0;
 
-			input = config.ReadLine();
-
-			while (input != null)
+			try
 			{
-				// A blank line where a name is expected ends parsing, so any records after it are
-				// ignored.
-				if (input.Trim() == "")
-				{
-					break;
-				}
-
-				// Each record is a name line, a type line, optional "ri:"/"re:" lines, then folder
-				// lines up to a "*" line. saveConfig writes the same layout.
-				c = addPlaylist(input.Trim(), false);
-
 				input = config.ReadLine();
 
-				// Any type text other than "music" loads as Video.
-				if (input.Trim() == "music")
-					playlists[c].listType = PlaylistType.Music;
-				else
+				while (input != null)
 				{
-					playlists[c].listType = PlaylistType.Video;
-				}
+					// A blank line where a name is expected ends parsing, so any records after it are
+					// ignored.
+					if (input.Trim() == "")
+					{
+						break;
+					}
 
-				input = config.ReadLine();
-
-				// The "ri:" line is optional. When it is present, the next line is taken as the
-				// exclude line, and Substring(3) strips the three-character prefix.
-				if (input.StartsWith("ri:"))
-				{
-					playlists[c].includeExp = input.Substring(3);
+					// Each record is a name line, a type line, optional "ri:"/"re:" lines, then folder
+					// lines up to a "*" line. saveConfig writes the same layout.
+					c = addPlaylist(input.Trim(), false);
 
 					input = config.ReadLine();
-					playlists[c].excludeExp = input.Substring(3);
+
+					// Any type text other than "music" loads as Video.
+					if (input.Trim() == "music")
+						playlists[c].listType = PlaylistType.Music;
+					else
+					{
+						playlists[c].listType = PlaylistType.Video;
+					}
+
+					input = config.ReadLine();
+
+					// The "ri:" line is optional. When it is present, the next line is taken as the
+					// exclude line, and Substring(3) strips the three-character prefix.
+					if (input.StartsWith("ri:"))
+					{
+						playlists[c].includeExp = input.Substring(3);
+
+						input = config.ReadLine();
+						playlists[c].excludeExp = input.Substring(3);
+
+						input = config.ReadLine();
+					}
+
+					while (input.Trim() != "*")
+					{
+						playlists[c].folders.addFolder(input.Trim());
+						input = config.ReadLine();
+					}
 
 					input = config.ReadLine();
 				}
-
-				while (input.Trim() != "*")
-				{
-					playlists[c].folders.addFolder(input.Trim());
-					input = config.ReadLine();
-				}
-
-				input = config.ReadLine();
 			}
-			config.Close();
+			finally
+			{
+				config.Close();
+			}
 		}
 
 		private void btnAddNew_Click(System.Object sender, System.EventArgs e)
@@ -118,7 +124,8 @@ namespace RandomVideos
 			AskName name = new AskName();
 			name.ShowDialog(this);
 
-			if (name.clickResult == System.Windows.Forms.DialogResult.OK)
+			// A blank name would be saved as the blank line that ends loading, so it adds nothing.
+			if (name.clickResult == System.Windows.Forms.DialogResult.OK && name.nameResult.Trim() != "")
 			{
 				string disposeRes = name.nameResult;
 				name.Dispose();
@@ -133,6 +140,8 @@ namespace RandomVideos
 					Interaction.MsgBox("ERROR: Name already exists");
 				}
 			}
+			else
+				name.Dispose();
 		}
 
 		private bool doesNameExist(string name)

@@ -192,37 +192,43 @@ namespace RandomVideos.MyRandomVideo
             // Each set is a block: name line, type line ("music" or anything else for video),
             // optional "ri:" include line followed by an exclude line, then one folder per line,
             // ending with a line "*". A blank name line stops reading.
-            while ((line = SR.ReadLine()) != null)
+            try
             {
-                if (line.Trim().CompareTo("") == 0) break;
-                pl_pos = addPlaylist(line.Trim());
-                // Hashtable.Add throws on a duplicate name, so each set name must be unique in the
-                // file.
-                plHash.Add(line.Trim(), this.playlists[pl_pos]);
-                line = SR.ReadLine();
-                if (line.Trim().CompareTo("music") == 0)
-                    this.playlists[pl_pos].listType = RandomVideos.MyRandomVideo.PlaylistType.Music;
-                else
-                    this.playlists[pl_pos].listType = PlaylistType.Video;
-                line = SR.ReadLine();
-                if (line.StartsWith("ri:"))
+                while ((line = SR.ReadLine()) != null)
                 {
-                    // Both pattern lines drop their first three characters, so the exclude line
-                    // needs a three-character prefix as well.
-                    this.playlists[pl_pos].includeExp = line.Substring(3);
+                    if (line.Trim().CompareTo("") == 0) break;
+                    pl_pos = addPlaylist(line.Trim());
+                    // Hashtable.Add throws on a duplicate name, so each set name must be unique in the
+                    // file.
+                    plHash.Add(line.Trim(), this.playlists[pl_pos]);
                     line = SR.ReadLine();
-                    this.playlists[pl_pos].excludeExp = line.Substring(3);
+                    if (line.Trim().CompareTo("music") == 0)
+                        this.playlists[pl_pos].listType = RandomVideos.MyRandomVideo.PlaylistType.Music;
+                    else
+                        this.playlists[pl_pos].listType = PlaylistType.Video;
                     line = SR.ReadLine();
-                }
-                // The folder loop needs the "*" terminator; folder lines are trimmed before
-                // storing.
-                while (line.Trim().CompareTo("*") != 0)
-                {
-                    this.playlists[pl_pos].folders.addFolder(line.Trim());
-                    line = SR.ReadLine();
+                    if (line.StartsWith("ri:"))
+                    {
+                        // Both pattern lines drop their first three characters, so the exclude line
+                        // needs a three-character prefix as well.
+                        this.playlists[pl_pos].includeExp = line.Substring(3);
+                        line = SR.ReadLine();
+                        this.playlists[pl_pos].excludeExp = line.Substring(3);
+                        line = SR.ReadLine();
+                    }
+                    // The folder loop needs the "*" terminator; folder lines are trimmed before
+                    // storing.
+                    while (line.Trim().CompareTo("*") != 0)
+                    {
+                        this.playlists[pl_pos].folders.addFolder(line.Trim());
+                        line = SR.ReadLine();
+                    }
                 }
             }
-            SR.Close();
+            finally
+            {
+                SR.Close();
+            }
             int c=0;
             for (c = 0; c <= (pl_len - 1); c++)
             {
@@ -296,7 +302,7 @@ namespace RandomVideos.MyRandomVideo
                  if (dotPos == -1)
                      continue;
                  string fileExt = files[FolderPos].Substring(dotPos);
-                 if (Types.IndexOf(fileExt) != -1 && rInclude.IsMatch(files[FolderPos].ToLower()))
+                 if (Types.IndexOf(fileExt.ToLower()) != -1 && rInclude.IsMatch(files[FolderPos].ToLower()))
                      if (excludeExp.CompareTo("") == 0)
                          fl.addFile(files[FolderPos]);
                      else if (!rExclude.IsMatch(files[FolderPos].ToLower()))

@@ -110,13 +110,13 @@ namespace RandomVideos.Tests
         }
 
         [Fact]
-        public void MusicSetTakesOnlyMusicFiles()
+        public void MusicSetTakesOnlyMusicFilesWhateverTheCaseOfTheirExtension()
         {
-            string folder = Folder("song.mp3", "film.avi");
+            string folder = Folder("song.mp3", "LOUD.MP3", "film.avi");
             Ui.WriteConfig("Tunes", "music", folder, "*");
             string[] queued;
             Play("Tunes", "All", out queued);
-            Assert.Equal(new[] { Path.Combine(folder, "song.mp3") }, queued);
+            Assert.Equal(new[] { "LOUD.MP3", "song.mp3" }.Select(file => Path.Combine(folder, file)), queued.OrderBy(file => file, StringComparer.Ordinal));
         }
 
         [Fact]

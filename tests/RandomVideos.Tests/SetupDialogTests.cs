@@ -55,6 +55,8 @@ namespace RandomVideos.Tests
                 box => { error = Ui.MessageText(box); Ui.ClickText(box, "OK"); },
                 main => Ui.Click(main, "btnAddNew"),
                 ask => { Type(ask, "txtName", "Other"); Ui.Click(ask, "btnCancel"); },
+                main => Ui.Click(main, "btnAddNew"),
+                ask => { Type(ask, "txtName", " "); Ui.Click(ask, "btnOK"); },
                 main => { names = Names(main); main.Close(); });
             Assert.Equal("Cartoons", editing);
             Assert.Equal("ERROR: Name already exists", error);

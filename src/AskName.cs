@@ -123,9 +123,8 @@ namespace RandomVideos
 
 		public AskName()
 		{
-			// Starts as the default DialogResult (None), which is what callers see if the window
-			// is closed without either button.
-			clickResult = new global::System.Windows.Forms.DialogResult();
+			// Starts as None, which is what callers see if the window is closed without either button.
+			clickResult = global::System.Windows.Forms.DialogResult.None;
 			// Stays null unless OK is pressed, so null means no name was given.
 			nameResult = null;
 			InitializeComponent();

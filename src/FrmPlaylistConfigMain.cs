@@ -53,10 +53,10 @@ namespace RandomVideos
 			// playlists.
 			if (!(File.Exists(configFile)))
 			{
-				StreamWriter sr = new StreamWriter(configFile, false);
+				StreamWriter sw = new StreamWriter(configFile, false);
 
-				sr.Write("");
-				sr.Close();
+				sw.Write("");
+				sw.Close();
 			}
 
 			StreamReader config = new StreamReader(configFile);
@@ -127,13 +127,13 @@ namespace RandomVideos
 			// A blank name would be saved as the blank line that ends loading, so it adds nothing.
 			if (name.clickResult == System.Windows.Forms.DialogResult.OK && name.nameResult.Trim() != "")
 			{
-				string disposeRes = name.nameResult;
+				string newName = name.nameResult;
 				name.Dispose();
 
 				// Names are compared with ==, so the duplicate check is case-sensitive.
-				if (!(doesNameExist(disposeRes)))
+				if (!(doesNameExist(newName)))
 				{
-					addPlaylist(disposeRes, true);
+					addPlaylist(newName, true);
 				}
 				else
 				{
@@ -180,7 +180,7 @@ namespace RandomVideos
 			if (pl_len > 0 & index < pl_len & index >= 0)
 			{
 				int i = 0;
-				Playlist[] temp = new Playlist[pl_len - 1 + 1];
+				Playlist[] temp = new Playlist[pl_len];
 
 				// Entries before index are copied as they are, and those after it shift down by
 				// one.
@@ -255,10 +255,10 @@ namespace RandomVideos
 				fileContents += "\r\n" + playlists[i].folders.getFolderString() + "*\r\n";
 			}
 
-			StreamWriter sr = new StreamWriter(configFile, false);
+			StreamWriter sw = new StreamWriter(configFile, false);
 
-			sr.Write(fileContents);
-			sr.Close();
+			sw.Write(fileContents);
+			sw.Close();
 
 			MessageBox.Show("Saved!");
 		}
@@ -269,15 +269,15 @@ namespace RandomVideos
 
 			if (idx > 0)
 			{
-				Playlist @is = playlists[idx];
+				Playlist moved = playlists[idx];
 
 				playlists[idx] = playlists[idx - 1];
-				playlists[idx - 1] = @is;
+				playlists[idx - 1] = moved;
 
 				lbxPlaylists.Items.RemoveAt(idx);
 				// Swapping the array and the list box together keeps their indexes matched.
 				// Reselecting lets repeated clicks keep moving the same item.
-				lbxPlaylists.Items.Insert(idx - 1, @is.filename);
+				lbxPlaylists.Items.Insert(idx - 1, moved.filename);
 				lbxPlaylists.SelectedIndex = idx - 1;
 			}
 		}
@@ -289,13 +289,13 @@ namespace RandomVideos
 			// The last item has no successor and cannot move down.
 			if (idx >= 0 & idx < (lbxPlaylists.Items.Count - 1))
 			{
-				Playlist @is = playlists[idx];
+				Playlist moved = playlists[idx];
 
 				playlists[idx] = playlists[idx + 1];
-				playlists[idx + 1] = @is;
+				playlists[idx + 1] = moved;
 
 				lbxPlaylists.Items.RemoveAt(idx);
-				lbxPlaylists.Items.Insert(idx + 1, @is.filename);
+				lbxPlaylists.Items.Insert(idx + 1, moved.filename);
 				lbxPlaylists.SelectedIndex = idx + 1;
 			}
 		}

@@ -64,8 +64,7 @@ namespace RandomVideos
             // The stored folders are rebuilt from the list box in its shown order, so removed
             // entries drop out.
             pl.folders.clearFolders();
-            var loopTo = lbxFolders.Items.Count - 1;
-            for (i = 0; i <= loopTo; i++)
+            for (i = 0; i < lbxFolders.Items.Count; i++)
                 pl.folders.addFolder(Convert.ToString(lbxFolders.Items[i]));
 
             this.Close();
@@ -110,8 +109,7 @@ namespace RandomVideos
             {
                 int i;
                 var files = (string[])e.Data.GetData(DataFormats.FileDrop);
-                var loopTo = checked(files.Length - 1);
-                for (i = 0; i <= loopTo; i++)
+                for (i = 0; i < files.Length; i++)
                 {
                     // Dropped items that are not existing directories are skipped without notice.
                     if (Directory.Exists(files[i]))

@@ -20,7 +20,7 @@ namespace RandomVideos.MyRandomVideo
         {
             // Each add copies into an array sized to the new count, keeping earlier entries in
             // order.
-            this.items = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)this.items, new string[this.length + 1]);
+            this.items = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(this.items, new string[this.length + 1]);
             this.items[this.length] = fileName;
             this.length += 1;
 

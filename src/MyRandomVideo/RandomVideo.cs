@@ -203,7 +203,7 @@ namespace RandomVideos.MyRandomVideo
                     plHash.Add(line.Trim(), this.playlists[pl_pos]);
                     line = SR.ReadLine();
                     if (line.Trim().CompareTo("music") == 0)
-                        this.playlists[pl_pos].listType = RandomVideos.MyRandomVideo.PlaylistType.Music;
+                        this.playlists[pl_pos].listType = PlaylistType.Music;
                     else
                         this.playlists[pl_pos].listType = PlaylistType.Video;
                     line = SR.ReadLine();
@@ -274,7 +274,6 @@ namespace RandomVideos.MyRandomVideo
         /// </summary>
         private object addFolder(string folderPath, ref FileList fl, PlaylistType plt, string includeExp, string excludeExp)
         {
-            object results = default(object);
             System.Text.RegularExpressions.Regex rExclude;
             string[] folders;
             string[] files;
@@ -311,7 +310,7 @@ namespace RandomVideos.MyRandomVideo
 
 
             }
-            return results;
+            return null;
 
         }
 
@@ -326,13 +325,13 @@ namespace RandomVideos.MyRandomVideo
             int i = arr.Length;
             // Reseeds VB's generator from the system timer so each call gives a different order.
             Microsoft.VisualBasic.VBMath.Randomize();
-            string tmpArr;
-            for (c = (0 ); c <= ((i ) - 1); c++)
+            string tmp;
+            for (c = 0; c <= i - 1; c++)
             {
-                ranPos = (int)Math.Round( Microsoft.VisualBasic.Conversion.Int((i - (c)) * Microsoft.VisualBasic.VBMath.Rnd() + ( c)));
-                tmpArr = arr[c];
+                ranPos = (int)Math.Round(Microsoft.VisualBasic.Conversion.Int((i - c) * Microsoft.VisualBasic.VBMath.Rnd() + c));
+                tmp = arr[c];
                 arr[c] = arr[ranPos];
-                arr[ranPos] = tmpArr;
+                arr[ranPos] = tmp;
                 
             }
 
